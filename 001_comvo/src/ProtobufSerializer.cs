@@ -22,7 +22,7 @@ namespace com.vo {
                 if (val != default(int)) {
                     // A varint field header is (field << 3) | 0. For field 1 that is 8, and an Id
                     // of 300 then follows as the two bytes 0xAC 0x02.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -104,7 +104,7 @@ namespace com.vo {
                 // As everywhere in this model, a zero int is not written. It reads back as the
                 // value the new object starts with.
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -125,7 +125,7 @@ namespace com.vo {
             {
                 int val = obj.Book;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 encodes a negative value as a 64-bit varint, which is ten bytes.
                     // So a negative Book or other int column costs far more than a small positive
                     // one.
@@ -142,63 +142,63 @@ namespace com.vo {
             {
                 int val = obj.BaseControlType;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.CanMove;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.Type;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.Isfree;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.InfoCountEn;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.InfoCountZh;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.Class;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.Scene;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.CardInitRotate;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                     // Fields 1 to 15 need a one-byte header. From field 16 on the header takes two
                     // bytes, for example field 39 as a string: (39 << 3) | 2 = 314, which is
                     // encoded as 0xBA 0x02.
@@ -208,7 +208,7 @@ namespace com.vo {
             {
                 int val = obj.PreviewScale;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -231,28 +231,28 @@ namespace com.vo {
             {
                 int val = obj.CardScale;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.LockScale;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.LockHeight;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
             {
                 int val = obj.RunSpeed;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -675,7 +675,7 @@ namespace com.vo {
             {
                 int val = obj.Id;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -778,7 +778,7 @@ namespace com.vo {
             {
                 int val = obj.Value;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -1031,7 +1031,7 @@ namespace com.vo {
             {
                 int val = obj.Id;
                 if (val != default(int)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -1084,7 +1084,7 @@ namespace com.vo {
         /// <summary>
         /// Dispatches on the key from GetKeyImpl. An unknown key falls through and writes nothing.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
             switch (key) {
             case 0:
                 // The cast throws if value is not a BookInfo, so a key and its value must refer to
@@ -1112,7 +1112,7 @@ namespace com.vo {
         /// value is the existing object to merge into, or null to create one. An unknown key
         /// returns null without reading anything.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
             switch (key) {
             case 0:
                 return Read((Assets.Scripts.Data.BookInfo)value, source);
