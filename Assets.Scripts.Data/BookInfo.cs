@@ -1,8 +1,5 @@
 using ProtoBuf;
 
-/// <summary>
-/// Class: BookInfo
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using ProtoBuf;
 
-/// <summary>
-/// Class: CardInfoDataTable
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using ProtoBuf;
 
-/// <summary>
-/// Class: LoadingHlep
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>

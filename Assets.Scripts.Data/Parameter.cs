@@ -1,8 +1,5 @@
 using ProtoBuf;
 
-/// <summary>
-/// Class: Parameter
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>

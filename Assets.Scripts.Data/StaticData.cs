@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 
-/// <summary>
-/// Class: StaticData
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>

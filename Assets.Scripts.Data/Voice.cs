@@ -1,8 +1,5 @@
 using ProtoBuf;
 
-/// <summary>
-/// Class: Voice
-/// </summary>
 namespace Assets.Scripts.Data
 {
     /// <summary>
