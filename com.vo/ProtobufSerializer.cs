@@ -14,7 +14,7 @@ namespace com.vo {
         private static void Write(Assets.Scripts.Data.BookInfo obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted, because a subclass's extra members would be
             // silently dropped by this fixed field list.
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.BookInfo)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.BookInfo)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.BookInfo), obj.GetType());
             }
             {
@@ -96,7 +96,7 @@ namespace com.vo {
         /// for a different type, or existing data will decode into the wrong property.
         /// </summary>
         private static void Write(Assets.Scripts.Data.CardInfoDataTable obj, ProtoBuf.ProtoWriter dest) {
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.CardInfoDataTable)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.CardInfoDataTable)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.CardInfoDataTable), obj.GetType());
             }
             {
@@ -669,7 +669,7 @@ namespace com.vo {
         /// left out, so any language column may be absent on read.
         /// </summary>
         private static void Write(Assets.Scripts.Data.LoadingHlep obj, ProtoBuf.ProtoWriter dest) {
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.LoadingHlep)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.LoadingHlep)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.LoadingHlep), obj.GetType());
             }
             {
@@ -765,7 +765,7 @@ namespace com.vo {
         /// 0 is not written.
         /// </summary>
         private static void Write(Assets.Scripts.Data.Parameter obj, ProtoBuf.ProtoWriter dest) {
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.Parameter)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.Parameter)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.Parameter), obj.GetType());
             }
             {
@@ -834,7 +834,7 @@ namespace com.vo {
         /// back the same way.
         /// </summary>
         private static void Write(Assets.Scripts.Data.StaticData obj, ProtoBuf.ProtoWriter dest) {
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.StaticData)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.StaticData)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.StaticData), obj.GetType());
             }
             {
@@ -1025,7 +1025,7 @@ namespace com.vo {
         /// write.
         /// </summary>
         private static void Write(Assets.Scripts.Data.Voice obj, ProtoBuf.ProtoWriter dest) {
-            if ((object)obj.GetType() != (object)typeof(Assets.Scripts.Data.Voice)) {
+            if (obj.GetType() != typeof(Assets.Scripts.Data.Voice)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Scripts.Data.Voice), obj.GetType());
             }
             {
