@@ -57,8 +57,7 @@ namespace com.vo {
                         // registered with the reader. This same pattern repeats in every case, so
                         // whichever field comes first creates the object.
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.BookInfo(), source);
-                        int val = source.ReadInt32();
-                        obj.Id = val;
+                        obj.Id = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -396,8 +395,7 @@ namespace com.vo {
                         // no fields still comes back as an object, through the fallback after the
                         // loop.
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Id = val;
+                        obj.Id = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -416,8 +414,7 @@ namespace com.vo {
                     }
                 case 4: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Book = val;
+                        obj.Book = source.ReadInt32();
                         break;
                     }
                 case 5: {
@@ -429,62 +426,52 @@ namespace com.vo {
                     }
                 case 6: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.BaseControlType = val;
+                        obj.BaseControlType = source.ReadInt32();
                         break;
                     }
                 case 7: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.CanMove = val;
+                        obj.CanMove = source.ReadInt32();
                         break;
                     }
                 case 8: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Type = val;
+                        obj.Type = source.ReadInt32();
                         break;
                     }
                 case 9: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Isfree = val;
+                        obj.Isfree = source.ReadInt32();
                         break;
                     }
                 case 10: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.InfoCountEn = val;
+                        obj.InfoCountEn = source.ReadInt32();
                         break;
                     }
                 case 11: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.InfoCountZh = val;
+                        obj.InfoCountZh = source.ReadInt32();
                         break;
                     }
                 case 12: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Class = val;
+                        obj.Class = source.ReadInt32();
                         break;
                     }
                 case 13: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.Scene = val;
+                        obj.Scene = source.ReadInt32();
                         break;
                     }
                 case 14: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.CardInitRotate = val;
+                        obj.CardInitRotate = source.ReadInt32();
                         break;
                     }
                 case 15: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.PreviewScale = val;
+                        obj.PreviewScale = source.ReadInt32();
                         break;
                     }
                 case 16: {
@@ -503,26 +490,22 @@ namespace com.vo {
                     }
                 case 18: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.CardScale = val;
+                        obj.CardScale = source.ReadInt32();
                         break;
                     }
                 case 19: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.LockScale = val;
+                        obj.LockScale = source.ReadInt32();
                         break;
                     }
                 case 20: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.LockHeight = val;
+                        obj.LockHeight = source.ReadInt32();
                         break;
                     }
                 case 21: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.CardInfoDataTable(), source);
-                        int val = source.ReadInt32();
-                        obj.RunSpeed = val;
+                        obj.RunSpeed = source.ReadInt32();
                         break;
                     }
                 case 22: {
@@ -718,8 +701,7 @@ namespace com.vo {
                 switch (num) {
                 case 1: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.LoadingHlep(), source);
-                        int val = source.ReadInt32();
-                        obj.Id = val;
+                        obj.Id = source.ReadInt32();
                         break;
                     }
                 case 2: {
@@ -807,8 +789,7 @@ namespace com.vo {
                     }
                 case 2: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.Parameter(), source);
-                        int val = source.ReadInt32();
-                        obj.Value = val;
+                        obj.Value = source.ReadInt32();
                         break;
                     }
                 case 3: {
@@ -1053,8 +1034,7 @@ namespace com.vo {
                 switch (num) {
                 case 1: {
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Scripts.Data.Voice(), source);
-                        int val = source.ReadInt32();
-                        obj.Id = val;
+                        obj.Id = source.ReadInt32();
                         break;
                     }
                 case 2: {
