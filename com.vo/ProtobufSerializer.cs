@@ -198,9 +198,6 @@ namespace com.vo {
                 int val = obj.CardInitRotate;
                 if (val != default(int)) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-                    // Fields 1 to 15 need a one-byte header. From field 16 on the header takes two
-                    // bytes, for example field 39 as a string: (39 << 3) | 2 = 314, which is
-                    // encoded as 0xBA 0x02.
                     ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -216,6 +213,9 @@ namespace com.vo {
                 // is kept exactly as given.
                 string val = obj.Scale;
                 if (val != null) {
+                    // Fields 1 to 15 need a one-byte header. From field 16 on the header takes two
+                    // bytes, for example field 39 as a string: (39 << 3) | 2 = 314, which is
+                    // encoded as 0xBA 0x02.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
                     ProtoBuf.ProtoWriter.WriteString(val, dest);
                 }
